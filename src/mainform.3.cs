@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
-using Telerik.WinControls.Export;
 using Telerik.WinControls;
-using Telerik.WinControls.UI.Localization;
 
 using Microsoft.VisualBasic.PowerPacks;
 

@@ -38,9 +38,10 @@ namespace ScrapeBox_Helper_Tool.Classes
 
         public static SQLiteConnection GetConnection(string DBPath)
         {
-            // After Path.GetDirectoryName, a CodeBase path begins with "file:\". The prefix is
-            // removed so File.Exists and the data source get a plain file path.
-            DBPath = DBPath.Replace("file:\\", string.Empty);
+            // After Path.GetDirectoryName, a CodeBase path begins with "file:\" under Windows and
+            // "file:/" under Mono. The prefix is removed so File.Exists and the data source get a
+            // plain file path.
+            DBPath = DBPath.Replace("file:\\", string.Empty).Replace("file:", string.Empty);
             SQLiteConnection RetConn = null;
             // The path is quoted so that spaces in it do not split the connection string.
             string connectionstring = string.Format("Data Source = " + "\"{0}\"", DBPath);

@@ -212,6 +212,9 @@ namespace ScrapeBox_Helper_Tool.Classes
                 cmdQuery.CommandText = ("select count(*) from URL");
                 // SQLite returns count(*) as a 64-bit integer, hence the cast to long.
                 numRecords = (long)cmdQuery.ExecuteScalar();
+                // The command is disposed before the close: an undisposed one keeps the closed
+                // connection, and the write lock of its open transaction, alive.
+                cmdQuery.Dispose();
                 conn.Close();
                 cmdQuery = null;
                 conn.Close();

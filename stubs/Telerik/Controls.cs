@@ -130,10 +130,10 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        /// <summary>A click turns it On; Mono's own click handling would toggle it instead.</summary>
         protected override void OnClick(EventArgs e)
         {
             ToggleState = ToggleState.On;
-            base.OnClick(e);
         }
 
         public void BeginInit() { }
@@ -142,6 +142,16 @@ namespace Telerik.WinControls.UI
 
     public class RadSpinEditor : NumericUpDown
     {
+        /// <summary>Includes a number the user has typed and not yet confirmed.</summary>
+        public new decimal Value
+        {
+            get
+            {
+                ValidateEditText();
+                return base.Value;
+            }
+            set { base.Value = value; }
+        }
         public bool ShowBorder { get; set; }
         public RootRadElement RootElement { get; } = new RootRadElement();
     }

@@ -599,9 +599,9 @@ namespace ScrapeBox_Helper_Tool
                 var row = System.Text.RegularExpressions.Regex.Match(line, @"\d+\b").Value;
                 // The pad width is 18 minus the digit count, so shorter counts get more trailing
                 // spaces. A 4-digit count is padded to width 14 (10 spaces) and a 2-digit count to
-                // width 16 (14 spaces). Whatever text is left once the digits are removed is shown
-                // as the file name.
-                builder.AppendFormat("{0} => {1}{2}", row.PadRight(18 - row.Length), line.Replace(row, string.Empty).Trim(), Environment.NewLine);
+                // width 16 (14 spaces). Whatever text is left once those digits are removed is
+                // shown as the file name, digits in the name included.
+                builder.AppendFormat("{0} => {1}{2}", row.PadRight(18 - row.Length), line.Remove(line.IndexOf(row), row.Length).Trim(), Environment.NewLine);
             }
             // Assigning Text replaces any earlier result. The result rows are then appended below
             // this header.

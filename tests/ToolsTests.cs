@@ -92,8 +92,8 @@ namespace HelperTool.Tests
         public void CountLinesShowsTheLineCountOfEachFileAndClearEmptiesIt()
         {
             string folder = Fixture.NewFolder();
-            string first = Fixture.WriteFile(folder, "three.txt", "1", "2", "3");
-            string second = Fixture.WriteFile(folder, "one.txt", "1");
+            string first = Fixture.WriteFile(folder, "list3.txt", "1", "2", "3");
+            string second = Fixture.WriteFile(folder, "list1.txt", "1");
             using (MainForm form = ShowPage("toolsRadPageViewPage"))
             {
                 RadListControl files = Find<RadListControl>(form, "filesLineCountRadListControl");

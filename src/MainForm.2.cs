@@ -55,18 +55,34 @@ namespace ScrapeBox_Helper_Tool
                     fileToSave = pathLabel.Text + "\\" + settings.SaveFileName;
                 }
 
-                SearchClass.SaveDisplayedSearch(fileToSave, dt);
+                // A file that cannot be written, such as one in a folder that is gone, is reported
+                // instead of the success message.
+                string saved = "File is saved.";
+                try
+                {
+                    SearchClass.SaveDisplayedSearch(fileToSave, dt);
+                }
+                catch (Exception ex)
+                {
+                    saved = ex.Message;
+                }
 
                 savePictureBox.Enabled = false;
                 savingLabel.Enabled = false;
 
                 savePictureBox.Hide();
                 savingLabel.Hide();
-                MessageBox.Show("File is saved.");
+                MessageBox.Show(saved);
             }
 
             if (saveAllRadRadioButton.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
             {
+                if (this.saveSearchBackgroundWorker.IsBusy)
+                {
+                    MessageBox.Show("Application is busy.");
+                    return;
+                }
+
                 if (settings == null || string.IsNullOrEmpty(query))
                 {
                     MessageBox.Show("Search is empty.");
@@ -121,7 +137,10 @@ namespace ScrapeBox_Helper_Tool
 
             savePictureBox.Hide();
             savingLabel.Hide();
-            MessageBox.Show("File is saved.");
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else
+                MessageBox.Show("File is saved.");
         }
         #endregion
 
@@ -254,7 +273,10 @@ namespace ScrapeBox_Helper_Tool
             this.mergeFilePictureBox.Hide();
             this.mergeFileProcessingLabel.Hide();
 
-            MessageBox.Show("Merging of files is completed successfully.");
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else
+                MessageBox.Show("Merging of files is completed successfully.");
         }
 
         #endregion
@@ -334,7 +356,10 @@ namespace ScrapeBox_Helper_Tool
             this.splitFilePictureBox.Hide();
             this.splitFileProcessingLabel.Hide();
 
-            MessageBox.Show("Splitting is completed successfully.");
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else
+                MessageBox.Show("Splitting is completed successfully.");
         }
         #endregion
 
@@ -473,7 +498,10 @@ namespace ScrapeBox_Helper_Tool
             this.removeRootDomainPictureBox.Hide();
             this.rootDomainProcessingLabel.Hide();
 
-            MessageBox.Show("Processing has been completed.");
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else
+                MessageBox.Show("Processing has been completed.");
         }
 
         /// <summary>
@@ -588,6 +616,7 @@ namespace ScrapeBox_Helper_Tool
             // forever if the child process fills the pipe buffer and stalls.
             string result = output.ReadToEnd();
             process.WaitForExit();
+            process.Dispose();
 
             // Splitting on Environment.NewLine with RemoveEmptyEntries drops blank lines, so each
             // remaining line is parsed as one count followed by one file name.

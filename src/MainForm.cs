@@ -293,7 +293,10 @@ namespace ScrapeBox_Helper_Tool
             SettingClass.LoadRadListBox(savedSettingsRadListControl, settingList);
             SettingClass.LoadRadListBox(settingsRadListControl, settingList);
 
-            MessageBox.Show("All records are deleted from database.");
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else
+                MessageBox.Show("All records are deleted from database.");
         }
 
         private void fileImportBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -330,7 +333,12 @@ namespace ScrapeBox_Helper_Tool
             radProgressBarElement.Value2 = 0;
             radProgressBarElement.Maximum = 0;
 
-            recordReportRadLabel.Text = "All Files are imported to the database.";
+            if (e.Cancelled)
+                recordReportRadLabel.Text = "Import is stopped.";
+            else if (e.Error != null)
+                recordReportRadLabel.Text = e.Error.Message;
+            else
+                recordReportRadLabel.Text = "All Files are imported to the database.";
 
             // The abort button is turned off however the import ended.
             abortImportRadButton.Enabled = false;
@@ -645,10 +653,10 @@ namespace ScrapeBox_Helper_Tool
         {
             SettingClass settings = (SettingClass)e.Argument;
             // This count is checked again in the worker because the database can change after the
-            // UI thread checked it. When it is empty, the completion handler still runs.
+            // UI thread checked it. When it is empty, the completion handler shows this message.
             long count =DatabaseHelper.GetNumberofRecords();
             if (count == 0)
-                return;
+                throw new InvalidOperationException("Database is empty.");
 
             // Both steps run in this order if both flags are set. Settings built by CreateSettings
             // come from two radio buttons.
@@ -693,7 +701,10 @@ namespace ScrapeBox_Helper_Tool
             processingPictureBox.Hide();
             processingLabel.Hide();
 
-            MessageBox.Show("All Processing has been completed successfully.");
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else
+                MessageBox.Show("All Processing has been completed successfully.");
         }
 
         private void browseFolderRadButton_Click(object sender, EventArgs e)
@@ -718,11 +729,17 @@ namespace ScrapeBox_Helper_Tool
 
         private void searchRadButton_Click(object sender, EventArgs e)
         {
+            if (searchBackgroundWorker.IsBusy)
+            {
+                MessageBox.Show("Application is busy.");
+                return;
+            }
+
            // The previous count is blanked until the worker reports the new one.
            resultCountRadLabel.Text = string.Empty;
 
             string searchquery = searchRadTextBox.Text;
-            string domain = domainRadDropDownList.SelectedText;
+            string domain = domainRadDropDownList.Text;
             bool showTop = showTopRadCheckBox.Checked;
             int showTopN = (int)showTopNRadSpinEditor.Value;
             string openPath = pathLabel.Text;
@@ -744,8 +761,6 @@ namespace ScrapeBox_Helper_Tool
             // object's FolderPath, SaveFileName and URLsToKeep as the open path, the save file and
             // the row limit.
             SearchClass.SearchQueryMethod(out query, out settings, searchquery, domain, showTop, showTopN, openPath, savePath, saveFile);
-            // RunWorkerAsync throws InvalidOperationException if a search started earlier is still
-            // running.
             searchBackgroundWorker.RunWorkerAsync(new object[]{query,settings});
         }
 

@@ -3,7 +3,9 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Text;
+using ScrapeBox_Helper_Tool;
 using ScrapeBox_Helper_Tool.Classes;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace HelperTool.Tests
@@ -74,6 +76,20 @@ namespace HelperTool.Tests
 
             Assert.True(cancelled);
             Assert.Equal(Fixture.Sorted("http://a.com/1", "http://a.com/2"), Column("select URL from URL"));
+        }
+
+        [Fact]
+        public void TheFormShowsAStoppedImportAsStopped()
+        {
+            Fixture.NewDatabase();
+            string file = Fixture.WriteFile(Fixture.NewFolder(), "big.txt", Enumerable.Range(0, 20000).Select(i => "http://a.com/" + i).ToArray());
+            using (MainForm form = Fixture.ShowPage("importRadPageViewPage"))
+            {
+                Fixture.Find<RadListControl>(form, "listofFilesRadListControl").Items.Add(file);
+
+                Assert.Empty(Fixture.Click(form, "fileImportBackgroundWorker", "importToDBRadButton", "stopRadButton"));
+                Assert.Equal("Import is stopped.", Fixture.Field<RadLabelElement>(form, "recordReportRadLabel").Text);
+            }
         }
 
         [Fact]

@@ -96,6 +96,22 @@ namespace HelperTool.Tests
         }
 
         [Fact]
+        public void GoReportsAnExportThatFails()
+        {
+            ImportSample();
+            string gone = Path.Combine(Fixture.NewFolder(), "gone");
+            using (MainForm form = Fixture.ShowPage("settingsRadPageViewPage"))
+            {
+                Fixture.Find<Label>(form, "saveFolderPathradLabel").Text = gone;
+                Fixture.Find<RadButton>(form, "saveSettingsRadButton").PerformClick();
+                Fixture.ShowPage(form, "importRadPageViewPage");
+                Fixture.Find<RadListControl>(form, "settingsRadListControl").SelectedIndex = 0;
+
+                Assert.Contains(gone, Fixture.Click(form, "processingBackgroundWorker", "goRadButton").Single());
+            }
+        }
+
+        [Fact]
         public void SplitFileWritesNumberedFilesOfTheGivenSize()
         {
             ImportSample();

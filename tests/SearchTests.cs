@@ -2,7 +2,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using ScrapeBox_Helper_Tool;
 using ScrapeBox_Helper_Tool.Classes;
+using Telerik.WinControls.UI;
 using Xunit;
 
 namespace HelperTool.Tests
@@ -83,6 +86,39 @@ namespace HelperTool.Tests
             Assert.Equal(Fixture.Sorted("http://c.org/1", "http://c.org/news", "http://d.org/2"), Search("", ".org"));
             Assert.Equal(Fixture.Sorted("http://a.com/news", "http://b.com/news", "http://c.org/news", "http://e.net/news"), Search("news", "All"));
             Assert.Equal(Fixture.Sorted("http://g.com/O'Neil"), Search("O'Neil", "All"));
+        }
+
+        [Fact]
+        public void TheFormSearchesThePickedDomainAndTurnsAwayASearchWhileOneRuns()
+        {
+            using (MainForm form = Fixture.ShowPage("searchRadPageViewPage"))
+            {
+                RadDropDownList domain = Fixture.Find<RadDropDownList>(form, "domainRadDropDownList");
+                domain.SelectedIndex = domain.FindStringExact(".org");
+
+                Assert.Equal(new[] { "Application is busy." }, Fixture.Click(form, "searchBackgroundWorker", "searchRadButton", "searchRadButton"));
+                Assert.Equal("3", Fixture.Find<RadLabel>(form, "resultCountRadLabel").Text);
+                Assert.Equal(3, Fixture.Find<RadListControl>(form, "searchRadListControl").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void TheFormReportsASaveThatFailsAndTurnsAwayASaveWhileOneRuns()
+        {
+            using (MainForm form = Fixture.ShowPage("searchRadPageViewPage"))
+            {
+                Fixture.Click(form, "searchBackgroundWorker", "searchRadButton");
+                string gone = Path.Combine(Fixture.NewFolder(), "gone");
+                Fixture.Find<Label>(form, "pathLabel").Text = gone;
+
+                Assert.Contains(gone, Fixture.Click(form, "saveSearchBackgroundWorker", "saveSearchRadButton").Single());
+
+                Fixture.Find<RadRadioButton>(form, "saveAllRadRadioButton").PerformClick();
+                List<string> messages = Fixture.Click(form, "saveSearchBackgroundWorker", "saveSearchRadButton", "saveSearchRadButton");
+                Assert.Equal(2, messages.Count);
+                Assert.Equal("Application is busy.", messages[0]);
+                Assert.Contains(gone, messages[1]);
+            }
         }
 
         [Fact]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using ScrapeBox_Helper_Tool;
@@ -15,22 +15,6 @@ namespace HelperTool.Tests
 {
     public class ToolsTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        private static MainForm ShowPage(string page)
-        {
-            Fixture.NewDatabase();
-            MainForm form = new MainForm();
-            form.Show();
-            Application.DoEvents();
-            Find<RadPageView>(form, "mainRadPageView").SelectedPage = Find<RadPageViewPage>(form, page);
-            Application.DoEvents();
-            return form;
-        }
-
         private static string[] RemoveRootDomains(string folder, bool isSingleFile, bool saveRootDomains, params string[] files)
         {
             Fixture.Run((worker, e) => URLToolsClass.RemoveRootDomains(files.ToList(), isSingleFile, folder, "root_domain_free.txt", worker, e, saveRootDomains));
@@ -44,10 +28,13 @@ namespace HelperTool.Tests
             string first = Fixture.WriteFile(folder, "a.txt", "a1", "a2");
             string second = Fixture.WriteFile(folder, "b.txt", "b1");
             string result = Fixture.WriteFile(folder, "result.txt", "kept");
+            string utf8 = Fixture.WriteFile(folder, "utf8.txt", "caf\u00e9");
+            string latin1 = Path.Combine(folder, "latin1.txt");
+            File.WriteAllBytes(latin1, Encoding.GetEncoding("iso-8859-1").GetBytes("na\u00efve\n"));
 
-            Fixture.Run((worker, e) => FileToolsClass.MergeFileMethod(new List<string> { second, first }, result, worker, e));
+            Fixture.Run((worker, e) => FileToolsClass.MergeFileMethod(new List<string> { second, first, utf8, latin1 }, result, worker, e));
 
-            Assert.Equal(new[] { "kept", "b1", "a1", "a2" }, Fixture.Lines(result));
+            Assert.Equal(new[] { "kept", "b1", "a1", "a2", "caf\u00e9", "na\u00efve" }, Fixture.Lines(result));
         }
 
         [Fact]
@@ -89,25 +76,47 @@ namespace HelperTool.Tests
         }
 
         [Fact]
+        public void MergeSplitAndRemoveRootDomainsReportAnInputFileThatIsGone()
+        {
+            string folder = Fixture.NewFolder();
+            string gone = Path.Combine(folder, "gone.txt");
+            using (MainForm form = Fixture.ShowPage("FileToolsRadPageViewPage"))
+            {
+                Fixture.Find<RadListControl>(form, "mergeFileRadListControl").Items.Add(gone);
+                Fixture.Find<Label>(form, "MergeFileLabel").Text = folder;
+                Assert.Contains(gone, Fixture.Click(form, "mergeFilesBackgroundWorker", "mergeFileRadButton").Single());
+
+                Fixture.Find<Label>(form, "splitFilePathLabel").Text = gone;
+                Fixture.Find<Label>(form, "splitFileSelectFolderLabel").Text = folder;
+                Assert.Contains(gone, Fixture.Click(form, "splitFileBackgroundWorker", "splitFileRadButton").Single());
+
+                Fixture.ShowPage(form, "URLToolsRadPageViewPage");
+                Fixture.Find<RadListControl>(form, "removeRootDomainRadListControl").Items.Add(gone);
+                Fixture.Find<Label>(form, "removeRootDomainsFolderPathLabel").Text = folder;
+                Assert.Contains(gone, Fixture.Click(form, "removeRootDomainBackgroundWorker", "removeRootDomainStartRadButton").Single());
+            }
+        }
+
+        [Fact]
         public void CountLinesShowsTheLineCountOfEachFileAndClearEmptiesIt()
         {
             string folder = Fixture.NewFolder();
             string first = Fixture.WriteFile(folder, "list3.txt", "1", "2", "3");
             string second = Fixture.WriteFile(folder, "list1.txt", "1");
-            using (MainForm form = ShowPage("toolsRadPageViewPage"))
+            using (MainForm form = Fixture.ShowPage("toolsRadPageViewPage"))
             {
-                RadListControl files = Find<RadListControl>(form, "filesLineCountRadListControl");
+                RadListControl files = Fixture.Find<RadListControl>(form, "filesLineCountRadListControl");
                 files.Items.Add(first);
                 files.Items.Add(second);
-                RichTextBox counts = Find<RichTextBox>(form, "fileLinesCountRadTextBox");
+                RichTextBox counts = Fixture.Find<RichTextBox>(form, "fileLinesCountRadTextBox");
 
-                Find<RadButton>(form, "countLinesRadButton").PerformClick();
+                Fixture.Find<RadButton>(form, "countLinesRadButton").PerformClick();
 
                 string[] rows = counts.Text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 Assert.Equal("\"# of Lines\" =>  \"File Name\"", rows[0]);
                 Assert.Equal(new[] { "3|" + first, "1|" + second, "4|total" }, rows.Skip(2).Select(r => r.Split(new[] { " => " }, StringSplitOptions.None)).Select(r => r[0].Trim() + "|" + r[1]));
 
-                Find<RadButton>(form, "clearRadButton").PerformClick();
+                Fixture.Find<RadButton>(form, "clearRadButton").PerformClick();
                 Assert.Equal(string.Empty, counts.Text);
                 Assert.Empty(files.Items);
             }
@@ -116,22 +125,22 @@ namespace HelperTool.Tests
         [Fact]
         public void AboutPageRecoloursTheOvalsEveryFiveSecondsOnlyWhileShown()
         {
-            using (MainForm form = ShowPage("aboutRadPageViewPage"))
+            using (MainForm form = Fixture.ShowPage("aboutRadPageViewPage"))
             {
-                FieldInfo[] ovals = new[] { "ovalShape2", "ovalShape3", "ovalShape4" }.Select(n => typeof(MainForm).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance)).ToArray();
-                Timer timer = (Timer)typeof(MainForm).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                OvalShape[] ovals = new[] { "ovalShape2", "ovalShape3", "ovalShape4" }.Select(n => Fixture.Field<OvalShape>(form, n)).ToArray();
+                Timer timer = Fixture.Field<Timer>(form, "timer1");
                 Assert.True(timer.Enabled);
                 Assert.Equal(5000, timer.Interval);
 
                 DateTime end = DateTime.Now.AddSeconds(8);
-                while (DateTime.Now < end && ((OvalShape)ovals[0].GetValue(form)).BorderColor == Color.White)
+                while (DateTime.Now < end && ovals[0].BorderColor == Color.White)
                     Application.DoEvents();
 
-                Color[] colours = ovals.Select(o => ((OvalShape)o.GetValue(form)).BorderColor).ToArray();
+                Color[] colours = ovals.Select(o => o.BorderColor).ToArray();
                 Assert.Contains(colours[0], new[] { Color.FromArgb(0, 255, 127), Color.FromArgb(252, 252, 252), Color.FromArgb(255, 255, 0), Color.FromArgb(0, 245, 255) });
                 Assert.All(colours, c => Assert.Equal(colours[0], c));
 
-                Find<RadPageView>(form, "mainRadPageView").SelectedPage = Find<RadPageViewPage>(form, "searchRadPageViewPage");
+                Fixture.Find<RadPageView>(form, "mainRadPageView").SelectedPage = Fixture.Find<RadPageViewPage>(form, "searchRadPageViewPage");
                 Assert.False(timer.Enabled);
             }
         }

@@ -176,6 +176,8 @@ namespace ScrapeBox_Helper_Tool.Classes
             catch (Exception ex)
             {
                 tr.Rollback();
+                // The caller's completion shows the failure instead of the success message.
+                throw;
             }
             finally
             {
@@ -215,6 +217,7 @@ namespace ScrapeBox_Helper_Tool.Classes
                 // The command is disposed before the close: an undisposed one keeps the closed
                 // connection, and the write lock of its open transaction, alive.
                 cmdQuery.Dispose();
+                transaction?.Dispose();
                 conn.Close();
                 cmdQuery = null;
                 conn.Close();

@@ -85,6 +85,8 @@ namespace ScrapeBox_Helper_Tool.Classes
            catch (Exception)
            {
                MessageBox.Show("Error occurred while database operation.");
+               // The worker's completion then shows the import as failed.
+               throw;
            }
        }
 
@@ -108,7 +110,7 @@ namespace ScrapeBox_Helper_Tool.Classes
                    reader.Read(top, 0, 2);
                    //Gets the BOM of the file for encoding, by looking at the first two bytes
 
-                   if (top[0] == 0xef || top[1] == 0xbb)
+                   if (top[0] == 0xef && top[1] == 0xbb)
 
                    {
 
@@ -121,7 +123,7 @@ namespace ScrapeBox_Helper_Tool.Classes
 
                    {
 
-                       encoding = Encoding.ASCII;
+                       encoding = FileToolsClass.GetEncoding(@filepath);
                        reader.Seek(0, SeekOrigin.Begin);
 
                    }

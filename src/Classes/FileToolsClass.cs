@@ -18,28 +18,29 @@ namespace ScrapeBox_Helper_Tool.Classes
         {
            
                 // AppendText adds to an existing target file instead of replacing it, and writes
-                // UTF-8 whatever the input encodings are.
-                StreamWriter sw = File.AppendText(mergeFolderPath);
-                
-                foreach (var filePath in listofFiles)
+                // UTF-8 whatever the input encodings are. The using closes it when a source fails.
+                using (StreamWriter sw = File.AppendText(mergeFolderPath))
                 {
-                    // Each source is decoded with its own detected encoding.
-                    Encoding encoding = GetEncoding(filePath);
-                    
-                    using (Stream reader = File.OpenRead(filePath))
-                    using (StreamReader sr = new StreamReader(reader, encoding))
+                    foreach (var filePath in listofFiles)
                     {
-                        string line = "";
-                        while ((line = sr.ReadLine()) != null)
+                        // Each source is decoded with its own detected encoding.
+                        Encoding encoding = GetEncoding(filePath);
+
+                        using (Stream reader = File.OpenRead(filePath))
+                        using (StreamReader sr = new StreamReader(reader, encoding))
                         {
-                            sw.WriteLine(line);
+                            string line = "";
+                            while ((line = sr.ReadLine()) != null)
+                            {
+                                sw.WriteLine(line);
+                            }
+
                         }
 
                     }
-
+                    sw.Flush();
+                    sw.Close();
                 }
-                sw.Flush();
-                sw.Close();
             
            
         }
@@ -68,34 +69,41 @@ namespace ScrapeBox_Helper_Tool.Classes
                 // example, "out.csv" with source "list.txt" gives out_1.txt, out_2.txt, and so on.
                 string newFile = folderPath + @"\" + Path.GetFileNameWithoutExtension(_splitFileName) +"_"+ fileCount.ToString() + Path.GetExtension(fileToSplit);
                 StreamWriter writer = System.IO.File.CreateText(@newFile);
-                while ((line = reader.ReadLine()) != null)
+                try
                 {
-                    // The rollover happens before a line is written, so a new file is opened only
-                    // when another line exists. For example, 20 lines at 10 per file give exactly
-                    // two files, and an empty source gives one empty out_1 file.
-                    if (noOfLines == linesPerFile)
+                    while ((line = reader.ReadLine()) != null)
                     {
-                        writer.Flush();
-                        writer.Close();
-                        fileCount++;
-                        newFile = folderPath + @"\" + Path.GetFileNameWithoutExtension(_splitFileName) + "_" + fileCount.ToString() + Path.GetExtension(fileToSplit);
-                        writer = System.IO.File.CreateText(@newFile);
-                        noOfLines = 0;
-                    }//end of if
-                    writer.WriteLine(line);
-                    noOfLines++;
+                        // The rollover happens before a line is written, so a new file is opened only
+                        // when another line exists. For example, 20 lines at 10 per file give exactly
+                        // two files, and an empty source gives one empty out_1 file.
+                        if (noOfLines == linesPerFile)
+                        {
+                            writer.Flush();
+                            writer.Close();
+                            fileCount++;
+                            newFile = folderPath + @"\" + Path.GetFileNameWithoutExtension(_splitFileName) + "_" + fileCount.ToString() + Path.GetExtension(fileToSplit);
+                            writer = System.IO.File.CreateText(@newFile);
+                            noOfLines = 0;
+                        }//end of if
+                        writer.WriteLine(line);
+                        noOfLines++;
 
-                } //end of while
-                writer.Close();
+                    } //end of while
+                }
+                finally
+                {
+                    // The current part is closed, and what it holds written, when a read or write throws.
+                    writer.Close();
+                }
             }//end of using
         }
 
         /// <summary>
-        ///  Gets the encoding of the file. UTF-8 or ASCII as of now 
-        ///  Any encoding not identified will return ASCII.
+        ///  Gets the encoding of the file: UTF-8 where it starts with the UTF-8 BOM or all its bytes
+        ///  are valid UTF-8, else Latin-1, which reads each byte as its own character.
         /// </summary>
         /// <param name="file">Path of the file</param>
-        /// <returns>UTF-8 or ASCII encoding of the file</returns>
+        /// <returns>UTF-8 or Latin-1 encoding of the file</returns>
         internal static Encoding GetEncoding(string file)
         {
             Encoding result = null;
@@ -105,7 +113,7 @@ namespace ScrapeBox_Helper_Tool.Classes
                 stream.Read(top, 0, 2);
                 //Gets the BOM of the file for encoding, by looking at the first two bytes
 
-                if (top[0] == 0xef || top[1] == 0xbb)
+                if (top[0] == 0xef && top[1] == 0xbb)
 
                     result = Encoding.UTF8;
 
@@ -113,8 +121,21 @@ namespace ScrapeBox_Helper_Tool.Classes
 
                 {
 
-                    result = Encoding.ASCII;
+                    result = Encoding.UTF8;
                     stream.Seek(0, SeekOrigin.Begin);
+                    // The file is read through once: a byte sequence that is not UTF-8 makes it Latin-1.
+                    char[] chars = new char[65536];
+                    try
+                    {
+                        using (var strict = new StreamReader(stream, new UTF8Encoding(false, true)))
+                        {
+                            while (strict.Read(chars, 0, chars.Length) > 0) { }
+                        }
+                    }
+                    catch (DecoderFallbackException)
+                    {
+                        result = Encoding.GetEncoding("iso-8859-1");
+                    }
 
                 }
                 

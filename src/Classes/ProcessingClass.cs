@@ -36,7 +36,7 @@ namespace ScrapeBox_Helper_Tool.Classes
                 else
                     ext = settings.SaveFileName.Substring(index);
 
-                string filename = settings.SaveFileName.Replace(ext, string.Empty);
+                string filename = index == -1 ? settings.SaveFileName : settings.SaveFileName.Substring(0, index);
                 string folderPath = settings.FolderPath;
 
 
@@ -171,7 +171,7 @@ namespace ScrapeBox_Helper_Tool.Classes
             else
                 ext = settings.SaveFileName.Substring(index);
 
-            string filename = settings.SaveFileName.Replace(ext, string.Empty);
+            string filename = index == -1 ? settings.SaveFileName : settings.SaveFileName.Substring(0, index);
             string folderPath = settings.FolderPath;
 
             if (settings.URLsToKeep == 0)

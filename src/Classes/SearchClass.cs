@@ -133,6 +133,7 @@ namespace ScrapeBox_Helper_Tool.Classes
                     }
 
                 }
+                theCommand.Dispose();
             }
         }
     }

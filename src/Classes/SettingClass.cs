@@ -155,6 +155,8 @@ namespace ScrapeBox_Helper_Tool.Classes
                     // Row 1 is created on first run so the UPDATE in SaveAllSettings has a row to
                     // change.
                     command.ExecuteNonQuery();
+                    connection.Close();
+                    command.Dispose();
                     return list;
                 }
 

@@ -55,7 +55,8 @@ namespace ScrapeBox_Helper_Tool.Classes
                 rootDomainSW = new StreamWriter(rootDomainPath);
             }
 
-            //File opener 
+            //File opener; the root domain writer is closed too when opening, reading or writing throws
+            using (rootDomainSW)
             using (Stream source = File.OpenRead(file))
             {
                 //Initiate stream reader
@@ -100,7 +101,7 @@ namespace ScrapeBox_Helper_Tool.Classes
                                     if (saveRootDomains)
                                         rootDomainSW.WriteLine(line);
                             }
-                            catch (Exception)
+                            catch (UriFormatException)
                             {
                             }
                         }

@@ -252,11 +252,6 @@ namespace Telerik.WinControls.UI
         }
 
         public new RadListDataItemCollection Items { get; private set; }
-        /// <summary>The picked item's text.</summary>
-        public new string SelectedText
-        {
-            get { return SelectedIndex < 0 ? string.Empty : Items[SelectedIndex].Text; }
-        }
 
         public void BeginInit() { }
 

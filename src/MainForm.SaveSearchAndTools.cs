@@ -145,7 +145,7 @@ namespace ScrapeBox_Helper_Tool
         #endregion
 
 
-        #region
+        #region Merge Files
 
         private void mergeSelectFoderRadButton_Click(object sender, EventArgs e)
         {
@@ -363,7 +363,7 @@ namespace ScrapeBox_Helper_Tool
         }
         #endregion
 
-        #region Remvoving Root Domins
+        #region Removing Root Domains
         private void RootDomainAddFileRadButton_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();

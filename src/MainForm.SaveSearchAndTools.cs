@@ -106,8 +106,8 @@ namespace ScrapeBox_Helper_Tool
 
                 // The element order here must match the unpacking in
                 // saveSearchBackgroundWorker_DoWork: [0] is the query and [1] is the target file.
-                object[] arguement = new object[2] { query, fileToSave };
-                this.saveSearchBackgroundWorker.RunWorkerAsync(arguement);
+                object[] argument = new object[2] { query, fileToSave };
+                this.saveSearchBackgroundWorker.RunWorkerAsync(argument);
             }
                     
                
@@ -323,14 +323,14 @@ namespace ScrapeBox_Helper_Tool
 
             // Unlike merge and root-domain removal, an empty folder label is passed on unchanged
             // here.
-            string destinatioPath = this.splitFileSelectFolderLabel.Text;
+            string destinationPath = this.splitFileSelectFolderLabel.Text;
             // The spin editor value is cast to long because SplitFile takes the line count as a
             // long. DoWork unboxes it with (long), so it must be boxed as a long.
             long lineCount = (long)this.splitFileLinesRadSpinEditor.Value;
             string fileName = this.splitFileNameRadTextBox.Text;
             // The element order must match splitFileBackgroundWorker_DoWork: source file,
             // destination folder, line count, file name.
-            object[] info = new object[4]{filepath,destinatioPath,lineCount,fileName};
+            object[] info = new object[4]{filepath,destinationPath,lineCount,fileName};
 
             this.splitFilePictureBox.Enabled = true;
             this.splitFilePictureBox.Show();
@@ -343,11 +343,11 @@ namespace ScrapeBox_Helper_Tool
         {
             object[] info = (object[])e.Argument;
             string filepath = (string)info[0];
-            string destinatioPath = (string)info[1];
+            string destinationPath = (string)info[1];
             long lineCount = (long)info[2];
             string fileName = (string)info[3];
             
-            FileToolsClass.SplitFile(filepath, destinatioPath, lineCount, fileName, this.splitFileBackgroundWorker, e);
+            FileToolsClass.SplitFile(filepath, destinationPath, lineCount, fileName, this.splitFileBackgroundWorker, e);
         }
 
         private void splitFileBackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
@@ -442,12 +442,10 @@ namespace ScrapeBox_Helper_Tool
                 fileList.Add(item.Text);
             }
 
-            // The single-file radio state is passed along as isWhois and read back in DoWork as
-            // isNewFormat.
-            bool isWhois = false;
+            bool isSingleFile = false;
             if (this.singleFileRadRadioButton.ToggleState == Telerik.WinControls.Enumerations.ToggleState.On)
             {
-                isWhois = true;
+                isSingleFile = true;
             }
 
             string savingPath = this.removeRootDomainsFolderPathLabel.Text;
@@ -473,8 +471,8 @@ namespace ScrapeBox_Helper_Tool
             this.rootDomainProcessingLabel.Show();
 
             // The element order must match removeRootDomainBackgroundWorker_DoWork: file list,
-            // format flag, folder, file name, save-root-domains flag.
-            object[] info = new object[5] { fileList, isWhois, savingPath, fileName, saveRootDomains };
+            // single-file flag, folder, file name, save-root-domains flag.
+            object[] info = new object[5] { fileList, isSingleFile, savingPath, fileName, saveRootDomains };
             this.removeRootDomainBackgroundWorker.RunWorkerAsync(info);
         }
 
@@ -482,14 +480,14 @@ namespace ScrapeBox_Helper_Tool
         {
             object[] info = (object[])e.Argument;
             List<string> fileList = (List<string>)info[0];
-            bool isNewFormat = (bool)info[1];
+            bool isSingleFile = (bool)info[1];
             string filePath = (string)info[2];
             string fileName = (string)info[3];
             bool saveRootDomains = (bool)info[4];
 
             // The worker and its event args are passed through so the cancellation state is
             // reachable from the processing method.
-            URLToolsClass.RemoveRootDomains(fileList, isNewFormat, filePath, fileName,this.removeRootDomainBackgroundWorker,e,saveRootDomains);
+            URLToolsClass.RemoveRootDomains(fileList, isSingleFile, filePath, fileName,this.removeRootDomainBackgroundWorker,e,saveRootDomains);
         }
 
         private void removeRootDomainBackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
@@ -594,7 +592,7 @@ namespace ScrapeBox_Helper_Tool
             Process process = new Process();
             process.StartInfo.CreateNoWindow = true;
             process.StartInfo.FileName = exePath;
-            string arguement = " -l ";
+            string argument = " -l ";
 
             // Redirecting standard output requires UseShellExecute to be false, so these two
             // settings must change together.
@@ -604,10 +602,10 @@ namespace ScrapeBox_Helper_Tool
             {
                 // Each path is quoted so that paths containing spaces reach the process as a
                 // single argument.
-                arguement += " \"" + item.Text + "\"";
+                argument += " \"" + item.Text + "\"";
             }
 
-            process.StartInfo.Arguments = arguement;
+            process.StartInfo.Arguments = argument;
             process.Start();
 
             var output = process.StandardOutput;

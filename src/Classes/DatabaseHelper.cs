@@ -137,8 +137,8 @@ namespace ScrapeBox_Helper_Tool.Classes
         {
             string connPath=System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase), "mahiti.maha");
             connPath = connPath.Replace("file:\\", string.Empty);
-            dynamic cmdQuery = null;
-            dynamic tr = null;
+            SQLiteCommand cmdQuery = null;
+            SQLiteTransaction tr = null;
             SQLiteConnection conn = DatabaseHelper.GetConnection(connPath);
 
             try
@@ -197,7 +197,7 @@ namespace ScrapeBox_Helper_Tool.Classes
             string connPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase), "mahiti.maha");
             connPath = connPath.Replace("file:\\", string.Empty);           
             SQLiteConnection conn = DatabaseHelper.GetConnection(connPath);
-            dynamic cmdQuery = null;
+            SQLiteCommand cmdQuery = null;
             long numRecords = 0;
             try
             {
@@ -218,8 +218,6 @@ namespace ScrapeBox_Helper_Tool.Classes
                 // connection, and the write lock of its open transaction, alive.
                 cmdQuery.Dispose();
                 transaction?.Dispose();
-                conn.Close();
-                cmdQuery = null;
                 conn.Close();
                 cmdQuery = null;
                

@@ -31,53 +31,53 @@ namespace ScrapeBox_Helper_Tool.Classes
                    }
                    // All files are imported in one transaction. A cancel ends the loops normally,
                    // so the rows inserted up to that point are still committed.
-                   using (SQLiteTransaction theTransac = DatabaseHelper.GetTransaction(theConnection))
+                   using (SQLiteTransaction theTransaction = DatabaseHelper.GetTransaction(theConnection))
                    {
-                       if (theTransac == null)
+                       if (theTransaction == null)
                        {
                            MessageBox.Show("Error occurred while database operation.");
                            return;
                        }
-                       SQLiteCommand theCommand1 = theConnection.CreateCommand();
-                       theCommand1.Transaction = theTransac;
+                       SQLiteCommand theURLCommand = theConnection.CreateCommand();
+                       theURLCommand.Transaction = theTransaction;
 
-                       string sQQuery = "Insert into URL (URL, DomainID) VALUES ( (?), (?) )";
+                       string sqlQuery = "Insert into URL (URL, DomainID) VALUES ( (?), (?) )";
                        SQLiteParameter pURL;
-                       pURL = theCommand1.CreateParameter();
+                       pURL = theURLCommand.CreateParameter();
                        pURL.DbType = System.Data.DbType.String;
                        pURL.ParameterName = "pURL";
 
 
                        SQLiteParameter pDomainID;
-                       pDomainID = theCommand1.CreateParameter();
+                       pDomainID = theURLCommand.CreateParameter();
                        pDomainID.DbType = System.Data.DbType.Int64;
                        pDomainID.ParameterName = "pDomainID";
 
-                       theCommand1.Parameters.Add(pURL);
-                       theCommand1.Parameters.Add(pDomainID);
+                       theURLCommand.Parameters.Add(pURL);
+                       theURLCommand.Parameters.Add(pDomainID);
 
-                       theCommand1.CommandText = sQQuery;
+                       theURLCommand.CommandText = sqlQuery;
 
-                       SQLiteCommand theCommand2 = theConnection.CreateCommand();
-                       theCommand2.Transaction = theTransac;
+                       SQLiteCommand theDomainCommand = theConnection.CreateCommand();
+                       theDomainCommand.Transaction = theTransaction;
 
                        SQLiteParameter pDomainName;
-                       pDomainName = theCommand2.CreateParameter();
+                       pDomainName = theDomainCommand.CreateParameter();
                        pDomainName.DbType = System.Data.DbType.String;
                        pDomainName.ParameterName = "@pDomainName";
 
-                       theCommand2.Parameters.Add(pDomainName);
+                       theDomainCommand.Parameters.Add(pDomainName);
 
                        // ExecuteScalar returns the DomainID selected by name, which is then used
                        // as the URL row's DomainID.
-                       theCommand2.CommandText = "insert into Domain(DomainName) values (@pDomainName); SELECT DomainID from Domain where DomainName = @pDomainName ;";
+                       theDomainCommand.CommandText = "insert into Domain(DomainName) values (@pDomainName); SELECT DomainID from Domain where DomainName = @pDomainName ;";
 
-                       InsertToDB(fileList, fileImportBackgroundWorker, e, theCommand1, theCommand2, pURL, pDomainID, pDomainName);
+                       InsertToDB(fileList, fileImportBackgroundWorker, e, theURLCommand, theDomainCommand, pURL, pDomainID, pDomainName);
 
-                       theTransac.Commit();
-                       theTransac.Dispose();
-                       theCommand1.Dispose();
-                       theCommand2.Dispose();
+                       theTransaction.Commit();
+                       theTransaction.Dispose();
+                       theURLCommand.Dispose();
+                       theDomainCommand.Dispose();
                        DatabaseHelper.CloseConnection(theConnection);
                    }
                }
@@ -90,7 +90,7 @@ namespace ScrapeBox_Helper_Tool.Classes
            }
        }
 
-       private static void InsertToDB(List<string> fileList, BackgroundWorker fileImportBackgroundWorker, DoWorkEventArgs e, SQLiteCommand theCommand1, SQLiteCommand theCommand2, SQLiteParameter pURL, SQLiteParameter pDomainID, SQLiteParameter pDomainName)
+       private static void InsertToDB(List<string> fileList, BackgroundWorker fileImportBackgroundWorker, DoWorkEventArgs e, SQLiteCommand theURLCommand, SQLiteCommand theDomainCommand, SQLiteParameter pURL, SQLiteParameter pDomainID, SQLiteParameter pDomainName)
        {
            long totalCount = 0;
            char[] charstotrim = { '/' };
@@ -143,11 +143,11 @@ namespace ScrapeBox_Helper_Tool.Classes
                            {
                                
                         
-                               var Data = sr.ReadLine();
+                               var line = sr.ReadLine();
                                // Each line must be an absolute URI. Blank or relative lines, and
                                // any line whose inserts fail, throw into the catch below and are
                                // skipped without being counted.
-                               Uri urlmatch = new Uri(Data);                         
+                               Uri urlmatch = new Uri(line);                         
 
                                pURL.Value = urlmatch.AbsoluteUri.TrimEnd(charstotrim);
 
@@ -156,10 +156,10 @@ namespace ScrapeBox_Helper_Tool.Classes
                                pDomainName.Value = urlmatch.Scheme + "://" + urlmatch.Host;
 
 
-                               object n = theCommand2.ExecuteScalar();
+                               object n = theDomainCommand.ExecuteScalar();
                                pDomainID.Value = (Int64)n;
 
-                               theCommand1.ExecuteNonQuery();
+                               theURLCommand.ExecuteNonQuery();
 
 
                                //Counter for the audits, instead of looking it up over and over again.

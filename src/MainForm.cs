@@ -741,7 +741,7 @@ namespace ScrapeBox_Helper_Tool
             string searchquery = searchRadTextBox.Text;
             string domain = domainRadDropDownList.Text;
             bool showTop = showTopRadCheckBox.Checked;
-            int showTopN = (int)showTopNRadSpinEditor.Value;
+            int showTopN;
             string openPath = pathLabel.Text;
             // The save path always goes out empty from here.
             string savePath = string.Empty;

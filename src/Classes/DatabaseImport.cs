@@ -103,30 +103,8 @@ namespace ScrapeBox_Helper_Tool.Classes
 
                using (Stream reader = File.OpenRead(@filepath))
                {
-                   Encoding encoding;
-                   byte[] top = new byte[2];
-                   // The first two bytes are sniffed for a BOM, then the stream is rewound in both
-                   // branches so the StreamReader starts at byte 0.
-                   reader.Read(top, 0, 2);
-                   //Gets the BOM of the file for encoding, by looking at the first two bytes
-
-                   if (top[0] == 0xef && top[1] == 0xbb)
-
-                   {
-
-                       encoding = Encoding.UTF8;
-                       reader.Seek(0, SeekOrigin.Begin);
-
-                   }
-
-                   else
-
-                   {
-
-                       encoding = FileToolsClass.GetEncoding(@filepath);
-                       reader.Seek(0, SeekOrigin.Begin);
-
-                   }
+                   // Each file is decoded with the encoding the file tools detect for it.
+                   Encoding encoding = FileToolsClass.GetEncoding(@filepath);
 
                    using (StreamReader sr = new StreamReader(reader, encoding))
                    {
